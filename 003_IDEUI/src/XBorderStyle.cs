@@ -25,7 +25,9 @@ namespace XComponent.Windows.IDEUI
 		RaisedOuter,
 		Sunken,
 		SunkenInner,
-		SunkenOuter
+		SunkenOuter,
+		/// <summary>One plain line.</summary>
+		FixedSingle
 	}
 
 	internal class XBorderPainter
@@ -35,7 +37,11 @@ namespace XComponent.Windows.IDEUI
 		/// </summary>
 		public static Rectangle Draw(Graphics g, Rectangle bounds, XBorderStyle style)
 		{
-			if (style <= XBorderStyle.Solid)
+			if (style == XBorderStyle.FixedSingle)
+			{
+				ControlPaint.DrawBorder(g, bounds, SystemColors.WindowFrame, ButtonBorderStyle.Solid);
+			}
+			else if (style <= XBorderStyle.Solid)
 			{
 				ButtonBorderStyle flat = (ButtonBorderStyle)Enum.Parse(typeof(ButtonBorderStyle), style.ToString());
 				ControlPaint.DrawBorder(g, bounds, SystemColors.ControlDark, flat);
