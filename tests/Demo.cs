@@ -16,9 +16,9 @@ namespace Tests
 			return (T)form.GetType().GetField(name, Private).GetValue(form);
 		}
 
-		public static void Call(object target, string method, params object[] args)
+		public static object Call(object target, string method, params object[] args)
 		{
-			target.GetType().GetMethod(method, Private).Invoke(target, args);
+			return target.GetType().GetMethod(method, Private).Invoke(target, args);
 		}
 
 		public static Bitmap Render(Control control)
