@@ -11,7 +11,15 @@ namespace XComponent.Windows.IDEUI
 		Top,
 		Left,
 		Bottom,
-		Right
+		Right,
+		/// <summary>Text above the image.</summary>
+		Up,
+		/// <summary>Text below the image.</summary>
+		Down,
+		/// <summary>Text right of the image, the two centred together.</summary>
+		Center,
+		/// <summary>Text right of the image, the two starting at the leading edge.</summary>
+		Horizontal
 	}
 
 	/// <summary>
@@ -21,12 +29,12 @@ namespace XComponent.Windows.IDEUI
 	{
 		private static bool Stacked(XTextEdge edge)
 		{
-			return edge == XTextEdge.Top || edge == XTextEdge.Bottom;
+			return edge == XTextEdge.Top || edge == XTextEdge.Bottom || edge == XTextEdge.Up || edge == XTextEdge.Down;
 		}
 
 		private static bool TextFirst(XTextEdge edge)
 		{
-			return edge == XTextEdge.Top || edge == XTextEdge.Left;
+			return edge == XTextEdge.Top || edge == XTextEdge.Left || edge == XTextEdge.Up;
 		}
 
 		/// <summary>
@@ -43,7 +51,8 @@ namespace XComponent.Windows.IDEUI
 		}
 
 		/// <summary>
-		/// Centres image and text in bounds, in the order the edge gives.
+		/// Centres image and text in bounds, in the order the edge gives; Horizontal starts them at
+		/// the left of bounds.
 		/// </summary>
 		public static void Arrange(Rectangle bounds, Size image, Size text, XTextEdge edge, int space, out Rectangle imageBounds, out Rectangle textBounds)
 		{
@@ -51,7 +60,7 @@ namespace XComponent.Windows.IDEUI
 			int gap = image.IsEmpty || text.IsEmpty ? 0 : space;
 			Size first = TextFirst(edge) ? text : image;
 			Size second = TextFirst(edge) ? image : text;
-			int x = bounds.X + (bounds.Width - content.Width) / 2;
+			int x = edge == XTextEdge.Horizontal ? bounds.X : bounds.X + (bounds.Width - content.Width) / 2;
 			int y = bounds.Y + (bounds.Height - content.Height) / 2;
 			Rectangle a;
 			Rectangle b;
