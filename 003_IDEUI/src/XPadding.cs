@@ -1,10 +1,11 @@
 using System;
+using System.Windows.Forms;
 
 namespace XComponent.Windows.IDEUI
 {
 	/// <summary>
 	/// Space kept inside each edge of a control or part of it. A class, so that one side can be
-	/// set through the control's property; the control listens to Changed and lays out again.
+	/// set through the control's property; the control that holds it lays out again at once.
 	/// </summary>
 	public class XPadding
 	{
@@ -13,7 +14,7 @@ namespace XComponent.Windows.IDEUI
 		private int right;
 		private int bottom;
 
-		public event EventHandler Changed;
+		private Control owner;
 
 		public XPadding(int left, int top, int right, int bottom)
 		{
@@ -75,11 +76,23 @@ namespace XComponent.Windows.IDEUI
 			}
 		}
 
+		/// <summary>
+		/// The control that holds this padding and lays out again when a side changes.
+		/// </summary>
+		internal Control Owner
+		{
+			set
+			{
+				this.owner = value;
+			}
+		}
+
 		private void OnChanged()
 		{
-			if (this.Changed != null)
+			if (this.owner != null)
 			{
-				this.Changed(this, EventArgs.Empty);
+				this.owner.PerformLayout();
+				this.owner.Invalidate();
 			}
 		}
 	}

@@ -43,12 +43,8 @@ namespace XComponent.Windows.IDEUI
 			}
 			set
 			{
-				if (this.padding != null)
-				{
-					this.padding.Changed -= new EventHandler(this.padding_Changed);
-				}
 				this.padding = value;
-				this.padding.Changed += new EventHandler(this.padding_Changed);
+				value.Owner = this;
 				this.PerformLayout();
 			}
 		}
@@ -136,12 +132,6 @@ namespace XComponent.Windows.IDEUI
 		public void EndInit()
 		{
 			this.PerformLayout();
-		}
-
-		private void padding_Changed(object sender, EventArgs e)
-		{
-			this.PerformLayout();
-			this.Invalidate();
 		}
 
 		protected override void OnDockChanged(EventArgs e)
