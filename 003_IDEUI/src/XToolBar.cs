@@ -156,16 +156,18 @@ namespace XComponent.Windows.IDEUI
 			{
 				return;
 			}
+			Size[] sizes = new Size[this.Controls.Count];
 			int thickness = 0;
-			foreach (XToolBarItemBase item in this.Controls)
+			for (int i = 0; i < sizes.Length; i++)
 			{
-				Size size = item.Measure();
-				thickness = Math.Max(thickness, this.Vertical ? size.Width : size.Height);
+				sizes[i] = ((XToolBarItemBase)this.Controls[i]).Measure();
+				thickness = Math.Max(thickness, this.Vertical ? sizes[i].Width : sizes[i].Height);
 			}
 			int position = this.Vertical ? this.padding.Top : this.padding.Left;
-			foreach (XToolBarItemBase item in this.Controls)
+			for (int i = 0; i < sizes.Length; i++)
 			{
-				Size size = item.Measure();
+				Control item = this.Controls[i];
+				Size size = sizes[i];
 				if (this.Vertical)
 				{
 					item.SetBounds(this.padding.Left, position, thickness, size.Height);
