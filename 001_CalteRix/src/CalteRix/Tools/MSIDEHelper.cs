@@ -29,6 +29,7 @@ namespace CalteRix.Tools
             if (ideVersion != "2003" && ideVersion != "2005")
                 return;
 
+            DTE dte = null;
             try
             {
                 Type DTEType;
@@ -48,7 +49,7 @@ namespace CalteRix.Tools
 
                 // Starts a new IDE instance through COM.
                 object obj = Activator.CreateInstance(DTEType, true);
-                DTE dte = (DTE)obj;
+                dte = (DTE)obj;
                 // This GUID names the toolbox tool window. Its Object is cast to ToolBox to reach
                 // the tabs.
                 Window w = dte.Windows.Item("{B1E99781-AB81-11D0-B683-00AA00A3EE26}");
@@ -81,12 +82,22 @@ namespace CalteRix.Tools
                     tbTab.ToolBoxItems.Add(tabName, componentPath,
                         vsToolBoxItemFormat.vsToolBoxItemFormatDotNETComponent);
                 }
-                
-                // Closes the IDE instance started above, whether or not a tab was added.
-                w.DTE.Quit();
             }
             catch (System.Exception)
             {
+            }
+            finally
+            {
+                // Closes the IDE instance started above, whether or not a tab was added and also
+                // when a later call failed. A failure to close it is swallowed like every other.
+                try
+                {
+                    if (dte != null)
+                        dte.Quit();
+                }
+                catch (System.Exception)
+                {
+                }
             }
         }
 
@@ -105,6 +116,7 @@ namespace CalteRix.Tools
             if (ideVersion != "2003" && ideVersion != "2005")
                 return;
 
+            DTE dte = null;
             try
             {
                 Type DTEType;
@@ -123,7 +135,7 @@ namespace CalteRix.Tools
                 }
 
                 object obj = Activator.CreateInstance(DTEType, true);
-                DTE dte = (DTE)obj;
+                dte = (DTE)obj;
                 Window w = dte.Windows.Item("{B1E99781-AB81-11D0-B683-00AA00A3EE26}");
                 ToolBoxTabs tbTabs = ((ToolBox)w.Object).ToolBoxTabs;
 
@@ -134,14 +146,25 @@ namespace CalteRix.Tools
                     if (tbTab.Name.Equals(tabName))
                     {
                         tbTab.Delete();
-                        w.DTE.Quit();
                         break;
                     }
                 }
-                w.DTE.Quit();
             }
             catch (System.Exception)
             {
+            }
+            finally
+            {
+                // Closes the IDE instance started above, whether or not a tab was deleted and also
+                // when a later call failed. A failure to close it is swallowed like every other.
+                try
+                {
+                    if (dte != null)
+                        dte.Quit();
+                }
+                catch (System.Exception)
+                {
+                }
             }
         }
     }
