@@ -42,6 +42,11 @@ namespace IDEDemo.Bars
             {
                 this.components.Dispose();
             }
+            // The progress timer is not in components, so it is stopped and released here.
+            if (disposing && (this.tmr != null))
+            {
+                this.tmr.Dispose();
+            }
             base.Dispose(disposing);
         }
 
