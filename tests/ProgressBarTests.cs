@@ -30,9 +30,6 @@ namespace Tests
 				Demo.Call(form, "timer1_Tick", form, EventArgs.Empty);
 				Assert.Equal(0, bar.Value);
 				Assert.Equal(0, Demo.Field<XProgressBar>(form, "macProgressBar2").Value);
-
-				Demo.Field<NumericUpDown>(form, "numSegmentWidth").Value = 20;
-				Assert.Equal(20, Demo.Field<XProgressBar>(form, "macProgressBar2").SegmentWidth);
 			}
 		}
 

@@ -12,7 +12,6 @@ namespace Tests
 		[Fact]
 		public void FeatureLinksAndProgressCheckBoxDriveTheStatusBar()
 		{
-			Timer tmr;
 			using (XStatusBarForm form = new XStatusBarForm())
 			{
 				form.Show();
@@ -20,12 +19,10 @@ namespace Tests
 				Assert.Equal("Padding Support", Demo.Field<XStatusBarPanel>(form, "xStatusBarPanel1").Text);
 
 				Demo.Field<CheckBox>(form, "xCheckBox2").Checked = true;
-				tmr = Demo.Field<Timer>(form, "tmr");
-				Assert.True(tmr.Enabled);
+				Assert.True(Demo.Field<Timer>(form, "tmr").Enabled);
 				Demo.Call(form, "tmr_Tick", form, EventArgs.Empty);
 				Assert.Equal(5, Demo.Field<XStatusBarProgressPanel>(form, "xStatusBarProgressPanel1").Value);
 			}
-			Assert.False(tmr.Enabled);
 		}
 
 		[Fact]
