@@ -13,7 +13,7 @@ namespace IDEDemo.Bars
         private XTaskItem xTaskItem3;
         private XTaskItem xTaskItem4;
         private XTaskItem xTaskItem5;
-        private XStatusBar ACLR;
+        private XStatusBar xStatusBar1;
         private XTaskItem xTaskItem6;
         private XTaskItem xTaskItem7;
         private XTaskItem xTaskItem8;
@@ -53,7 +53,7 @@ namespace IDEDemo.Bars
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(XStatusBarForm));
-            this.ACLR = new XComponent.Windows.IDEUI.XStatusBar();
+            this.xStatusBar1 = new XComponent.Windows.IDEUI.XStatusBar();
             this.xStatusBarAnimatorPanel1 = new XComponent.Windows.IDEUI.XStatusBarAnimatorPanel();
             this.xStatusBarPanel1 = new XComponent.Windows.IDEUI.XStatusBarPanel();
             this.xStatusBarDateTimePanel1 = new XComponent.Windows.IDEUI.XStatusBarDateTimePanel();
@@ -74,21 +74,21 @@ namespace IDEDemo.Bars
             this.xTaskItem12 = new XComponent.Windows.IDEUI.XTaskItem();
             this.xCheckBox1 = new System.Windows.Forms.CheckBox();
             this.xCheckBox2 = new System.Windows.Forms.CheckBox();
-            this.ACLR.SuspendLayout();
+            this.xStatusBar1.SuspendLayout();
             this.SuspendLayout();
             // 
-            // ACLR
+            // xStatusBar1
             // 
-            this.ACLR.Location = new System.Drawing.Point(0, 334);
-            this.ACLR.Name = "ACLR";
-            this.ACLR.Panels.Add(this.xStatusBarAnimatorPanel1);
-            this.ACLR.Panels.Add(this.xStatusBarPanel1);
-            this.ACLR.Panels.Add(this.xStatusBarDateTimePanel1);
-            this.ACLR.Panels.Add(this.xStatusBarProgressPanel1);
-            this.ACLR.Panels.Add(this.xStatusBarCAPSPanel1);
-            this.ACLR.Panels.Add(this.xStatusBarINSPanel1);
-            this.ACLR.Size = new System.Drawing.Size(616, 24);
-            this.ACLR.TabIndex = 0;
+            this.xStatusBar1.Location = new System.Drawing.Point(0, 334);
+            this.xStatusBar1.Name = "xStatusBar1";
+            this.xStatusBar1.Panels.Add(this.xStatusBarAnimatorPanel1);
+            this.xStatusBar1.Panels.Add(this.xStatusBarPanel1);
+            this.xStatusBar1.Panels.Add(this.xStatusBarDateTimePanel1);
+            this.xStatusBar1.Panels.Add(this.xStatusBarProgressPanel1);
+            this.xStatusBar1.Panels.Add(this.xStatusBarCAPSPanel1);
+            this.xStatusBar1.Panels.Add(this.xStatusBarINSPanel1);
+            this.xStatusBar1.Size = new System.Drawing.Size(616, 24);
+            this.xStatusBar1.TabIndex = 0;
             // 
             // xStatusBarAnimatorPanel1
             // 
@@ -97,7 +97,7 @@ namespace IDEDemo.Bars
             this.xStatusBarAnimatorPanel1.LastFrame = 9;
             this.xStatusBarAnimatorPanel1.Location = new System.Drawing.Point(0, 1);
             this.xStatusBarAnimatorPanel1.Name = "xStatusBarAnimatorPanel1";
-            this.xStatusBarAnimatorPanel1.Parent = this.ACLR;
+            this.xStatusBarAnimatorPanel1.Parent = this.xStatusBar1;
             this.xStatusBarAnimatorPanel1.Size = new System.Drawing.Size(24, 23);
             this.xStatusBarAnimatorPanel1.TabIndex = 1;
             // 
@@ -107,7 +107,7 @@ namespace IDEDemo.Bars
             this.xStatusBarPanel1.AutoSizing = System.Windows.Forms.StatusBarPanelAutoSize.Spring;
             this.xStatusBarPanel1.Location = new System.Drawing.Point(24, 1);
             this.xStatusBarPanel1.Name = "xStatusBarPanel1";
-            this.xStatusBarPanel1.Parent = this.ACLR;
+            this.xStatusBarPanel1.Parent = this.xStatusBar1;
             this.xStatusBarPanel1.Size = new System.Drawing.Size(176, 23);
             this.xStatusBarPanel1.TabIndex = 0;
             this.xStatusBarPanel1.Text = "Click Mouse on feature item to see status bar text change";
@@ -117,7 +117,7 @@ namespace IDEDemo.Bars
             this.xStatusBarDateTimePanel1.Alignment =XComponent.Windows.IDEUI.StatusBarTextAlignment.Left;
             this.xStatusBarDateTimePanel1.Location = new System.Drawing.Point(200, 1);
             this.xStatusBarDateTimePanel1.Name = "xStatusBarDateTimePanel1";
-            this.xStatusBarDateTimePanel1.Parent = this.ACLR;
+            this.xStatusBarDateTimePanel1.Parent = this.xStatusBar1;
             this.xStatusBarDateTimePanel1.Size = new System.Drawing.Size(160, 23);
             this.xStatusBarDateTimePanel1.TabIndex = 2;
             this.xStatusBarDateTimePanel1.Text = "Friday, November 17, 2006 2:27:01 PM";
@@ -128,7 +128,7 @@ namespace IDEDemo.Bars
             this.xStatusBarProgressPanel1.BorderStyle =XComponent.Windows.IDEUI.XBorderStyle.FixedSingle;
             this.xStatusBarProgressPanel1.Location = new System.Drawing.Point(360, 1);
             this.xStatusBarProgressPanel1.Name = "xStatusBarProgressPanel1";
-            this.xStatusBarProgressPanel1.Parent = this.ACLR;
+            this.xStatusBarProgressPanel1.Parent = this.xStatusBar1;
             this.xStatusBarProgressPanel1.Size = new System.Drawing.Size(144, 23);
             this.xStatusBarProgressPanel1.TabIndex = 3;
             // 
@@ -136,7 +136,7 @@ namespace IDEDemo.Bars
             // 
             this.xStatusBarCAPSPanel1.Location = new System.Drawing.Point(504, 1);
             this.xStatusBarCAPSPanel1.Name = "xStatusBarCAPSPanel1";
-            this.xStatusBarCAPSPanel1.Parent = this.ACLR;
+            this.xStatusBarCAPSPanel1.Parent = this.xStatusBar1;
             this.xStatusBarCAPSPanel1.Size = new System.Drawing.Size(56, 23);
             this.xStatusBarCAPSPanel1.TabIndex = 4;
             this.xStatusBarCAPSPanel1.Text = "CAPS";
@@ -147,7 +147,7 @@ namespace IDEDemo.Bars
             this.xStatusBarINSPanel1.IdleText = "OVR";
             this.xStatusBarINSPanel1.Location = new System.Drawing.Point(560, 1);
             this.xStatusBarINSPanel1.Name = "xStatusBarINSPanel1";
-            this.xStatusBarINSPanel1.Parent = this.ACLR;
+            this.xStatusBarINSPanel1.Parent = this.xStatusBar1;
             this.xStatusBarINSPanel1.Size = new System.Drawing.Size(40, 23);
             this.xStatusBarINSPanel1.TabIndex = 5;
             this.xStatusBarINSPanel1.Text = "INS";
@@ -359,12 +359,12 @@ namespace IDEDemo.Bars
             this.Controls.Add(this.xTaskItem3);
             this.Controls.Add(this.xTaskItem1);
             this.Controls.Add(this.label1);
-            this.Controls.Add(this.ACLR);
+            this.Controls.Add(this.xStatusBar1);
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.Name = "XStatusBarForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "XStatusBar";
-            this.ACLR.ResumeLayout(false);
+            this.xStatusBar1.ResumeLayout(false);
             this.ResumeLayout(false);
         }
 
