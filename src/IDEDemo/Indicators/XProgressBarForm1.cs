@@ -418,7 +418,7 @@ namespace IDEDemo.Indicators
 			this.Name = "XProgressBarForm1";
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.Text = "Progress Bar - Demo";
-			this.Load += new System.EventHandler(this.txtPercentFormat_Load);
+			this.Load += new System.EventHandler(this.XProgressBarForm1_Load);
 			this.Closed += new System.EventHandler(this.XProgressBarForm1_Closed);
 			this.macGroupBox2.ResumeLayout(false);
 			this.macPanel1.ResumeLayout(false);
@@ -426,7 +426,7 @@ namespace IDEDemo.Indicators
 			this.ResumeLayout(false);
 		}
 
-		private void txtPercentFormat_Load(object sender, System.EventArgs e)
+		private void XProgressBarForm1_Load(object sender, System.EventArgs e)
 		{
 			// Controls are synced from the bar before the timer starts.
 			InitControls();
