@@ -48,11 +48,9 @@ namespace CalteRix.Tools
                 }
 
                 // Starts a new IDE instance through COM.
-                object obj = Activator.CreateInstance(DTEType, true);
-                dte = (DTE)obj;
-                // This GUID names the toolbox tool window. Its Object is cast to ToolBox to reach
-                // the tabs.
-                Window w = dte.Windows.Item("{B1E99781-AB81-11D0-B683-00AA00A3EE26}");
+                dte = (DTE)Activator.CreateInstance(DTEType, true);
+                // The toolbox tool window's Object is cast to ToolBox to reach the tabs.
+                Window w = dte.Windows.Item(Constants.vsWindowKindToolbox);
                 ToolBoxTabs tbTabs = ((ToolBox)w.Object).ToolBoxTabs;
 
                 ToolBoxTab tbTab = null;
@@ -134,9 +132,8 @@ namespace CalteRix.Tools
                         break;
                 }
 
-                object obj = Activator.CreateInstance(DTEType, true);
-                dte = (DTE)obj;
-                Window w = dte.Windows.Item("{B1E99781-AB81-11D0-B683-00AA00A3EE26}");
+                dte = (DTE)Activator.CreateInstance(DTEType, true);
+                Window w = dte.Windows.Item(Constants.vsWindowKindToolbox);
                 ToolBoxTabs tbTabs = ((ToolBox)w.Object).ToolBoxTabs;
 
                 ToolBoxTab tbTab = null;
