@@ -1,5 +1,4 @@
 using System;
-using System.Windows.Forms;
 using EnvDTE;
 using CalteRix.Tools;
 
@@ -34,7 +33,6 @@ namespace CustomActionUninstall
             try
             {
                 Console.WriteLine("Please wait for some seconds...!");
-                string componentPath = Application.StartupPath;
                 // This 7.1 AssemblyFolders key goes with the "2003" version passed to the toolbox
                 // removal below.
                 string RegKeyPath = @"SOFTWARE\Microsoft\VisualStudio\7.1\AssemblyFolders\" + RegFolder;
