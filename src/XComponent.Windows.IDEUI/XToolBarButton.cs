@@ -9,7 +9,7 @@ namespace XComponent.Windows.IDEUI
 	/// </summary>
 	public class XToolBarButton : XToolBarItemBase
 	{
-		private const int Margin = 3;
+		private const int ContentPadding = 3;
 		private const int Space = 2;
 		private static ToolTip tips = new ToolTip();
 
@@ -105,7 +105,7 @@ namespace XComponent.Windows.IDEUI
 		internal override Size Measure()
 		{
 			Size content = XTextEdgeLayout.Measure(this.ImageSize, this.TextSize, this.TextEdge, Space);
-			return new Size(content.Width + 2 * Margin, content.Height + 2 * Margin);
+			return new Size(content.Width + 2 * ContentPadding, content.Height + 2 * ContentPadding);
 		}
 
 		/// <summary>
